@@ -9,16 +9,6 @@ namespace MainTTWBackup.Tests
 {
     public class RunFormTests : FormTestBase
     {
-        private static void Pump(TimeSpan time, Func<bool> done)
-        {
-            var watch = Stopwatch.StartNew();
-            while (watch.Elapsed < time && !done())
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-        }
-
         [Fact]
         public void CopiesAgainEachIntervalAndNotAfterItIsClosed()
         {
@@ -27,14 +17,22 @@ namespace MainTTWBackup.Tests
 
             using (var runForm = new RunForm(new RunData(SaveFolder, BackupFolder, TimeSpan.TicksPerSecond)))
             {
-                runForm.Show();
-                Assert.Single(Directory.GetFiles(BackupFolder));
-
-                Pump(TimeSpan.FromSeconds(10), () => Directory.GetFiles(BackupFolder).Length >= 2);
+                // Shown as MainForm shows it: a closed dialog is hidden, not disposed.
+                OnDialog(dialog =>
+                {
+                    if (Directory.GetFiles(BackupFolder).Length < 2) return false;
+                    dialog.Close();
+                    return true;
+                });
+                runForm.ShowDialog();
                 Assert.Equal(2, Directory.GetFiles(BackupFolder).Length);
 
-                runForm.Close();
-                Pump(TimeSpan.FromSeconds(2.5), () => false);
+                var watch = Stopwatch.StartNew();
+                while (watch.Elapsed < TimeSpan.FromSeconds(2.5))
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(20);
+                }
                 Assert.Equal(2, Directory.GetFiles(BackupFolder).Length);
             }
         }
