@@ -185,7 +185,8 @@ namespace MainTTWBackup
         {
             string backupTtwPath;
 
-            // Rows are removed from the grid while the loop walks the selection.
+            // The bound data row is deleted, which takes its row off the grid while the loop walks
+            // the selection.
             foreach (DataGridViewRow row in DeleteDataGridView.SelectedRows)
             {
                 string deleteDataPath = (((DataRowView)row.DataBoundItem).Row["DateData"]).ToString();
@@ -195,7 +196,7 @@ namespace MainTTWBackup
                 // removed.
                 File.Delete(backupTtwPath);
 
-                DeleteDataGridView.Rows.Remove(row);
+                ((DataRowView)row.DataBoundItem).Row.Delete();
             }
 
         }

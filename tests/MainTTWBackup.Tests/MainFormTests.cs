@@ -154,5 +154,38 @@ namespace MainTTWBackup.Tests
             Settings.Default.Reload();
             Assert.Equal("20240106100000", Settings.Default.LastRestoreData);
         }
+
+        [Fact]
+        public void DeleteRemovesExactlyTheSelectedBackups()
+        {
+            WriteBackups("20240106100000", "20240105093000", "20240107110000");
+            Settings.Default.BackupFolder = BackupFolder;
+            Settings.Default.Save();
+
+            using (var mainForm = NewMainForm())
+            {
+                Find<TabControl>(mainForm, "MainTabControl").SelectedTab = Find<TabPage>(mainForm, "DeleteTabPage");
+                var grid = Find<DataGridView>(mainForm, "DeleteDataGridView");
+                var deleteButton = Find<Button>(mainForm, "DeleteButton");
+
+                var names = grid.Rows.Cast<DataGridViewRow>().Select(FileName).ToArray();
+                grid.ClearSelection();
+                grid.Rows[0].Selected = true;
+                grid.Rows[2].Selected = true;
+                deleteButton.PerformClick();
+
+                Assert.Equal(new[] { names[1] }, Directory.GetFiles(BackupFolder).Select(Path.GetFileName));
+                DataGridViewRow remaining = grid.Rows.Cast<DataGridViewRow>().Single();
+                Assert.Equal(names[1], FileName(remaining));
+                Assert.Equal(DateTime.ParseExact(names[1], "yyyyMMddHHmmss", null).ToString("dd.MM.yyyy HH:mm:ss"), remaining.Cells[0].FormattedValue);
+
+                grid.ClearSelection();
+                remaining.Selected = true;
+                deleteButton.PerformClick();
+
+                Assert.Empty(Directory.GetFiles(BackupFolder));
+                Assert.Equal(0, grid.Rows.Count);
+            }
+        }
     }
 }
