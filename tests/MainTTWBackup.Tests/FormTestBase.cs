@@ -36,8 +36,9 @@ namespace MainTTWBackup.Tests
         }
 
         /// <summary>
-        /// Starts a timer that hands the first open form other than the main form to
+        /// Starts a timer that hands the shown form other than the main form to
         /// <paramref name="handle"/> until it returns true; after ten seconds that form is closed.
+        /// A closed dialog that was not disposed stays in OpenForms, hidden, so only visible forms count.
         /// </summary>
         protected static void OnDialog(Func<Form, bool> handle)
         {
@@ -48,7 +49,7 @@ namespace MainTTWBackup.Tests
                 Form dialog = null;
                 foreach (Form form in Application.OpenForms)
                 {
-                    if (!(form is MainForm)) dialog = form;
+                    if (form.Visible && !(form is MainForm)) dialog = form;
                 }
                 if (dialog == null) return;
                 if (handle(dialog)) timer.Stop();
