@@ -117,9 +117,10 @@ namespace MainTTWBackup
                 string dateTimeText = Path.GetFileName(fileName);
                 dataRow["DateData"] = dateTimeText;
                 // Backup file names must be exactly yyyyMMddHHmmss, for example "20240105093000"
-                // shows as "05.01.2024 09:30:00"; any other file in the backup folder makes
-                // ParseExact throw and the whole list fails.
-                dataRow["Date"] = DateTime.ParseExact(dateTimeText, "yyyyMMddHHmmss", CultureInfo.InvariantCulture).ToString("dd.MM.yyyy HH:mm:ss", Application.CurrentCulture);
+                // shows as "05.01.2024 09:30:00"; any other file in the backup folder is left out
+                // of the list.
+                if (!DateTime.TryParseExact(dateTimeText, "yyyyMMddHHmmss", CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime dateTime)) continue;
+                dataRow["Date"] = dateTime.ToString("dd.MM.yyyy HH:mm:ss", Application.CurrentCulture);
 
                 dataTable.Rows.Add(dataRow);
             }

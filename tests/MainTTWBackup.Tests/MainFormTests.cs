@@ -122,7 +122,8 @@ namespace MainTTWBackup.Tests
         [Fact]
         public void RestoreListsBackupsSelectsTheLastRestoredAndCopiesTheChosenOne()
         {
-            WriteBackups("20240105093000", "20240106100000");
+            // A file not named as a backup, such as one the system makes, is left out of the list.
+            WriteBackups("20240105093000", "20240106100000", "desktop.ini");
             Settings.Default.SaveDataFolder = SaveFolder;
             Settings.Default.BackupFolder = BackupFolder;
             Settings.Default.LastRestoreData = "20240105093000";
